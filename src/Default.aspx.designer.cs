@@ -1,0 +1,8 @@
+namespace Web {
+    
+    
+    public partial class _Default {
+        
+        protected global::System.Web.UI.WebControls.Panel panel;
+    }
+}

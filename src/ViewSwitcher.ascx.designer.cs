@@ -1,0 +1,6 @@
+namespace Web {
+    
+    
+    public partial class ViewSwitcher {
+    }
+}
