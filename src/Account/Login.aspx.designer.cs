@@ -1,0 +1,8 @@
+namespace Web.Account {
+    
+    
+    public partial class Login {
+        
+        protected global::System.Web.UI.WebControls.Login LoginUser;
+    }
+}

@@ -1,0 +1,14 @@
+namespace Web
+{
+    using System;
+    using System.Web;
+    using System.Web.Routing;
+
+    public class Global : HttpApplication
+    {
+        protected void Application_Start(object sender, EventArgs e)
+        {
+            RouteConfig.RegisterRoutes(RouteTable.Routes);
+        }
+    }
+}

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="Web.ViewSwitcher" %>
+<%: CurrentView %> view | <a href="<%: SwitchUrl %>">Switch to <%: AlternateView %></a>
