@@ -32,14 +32,13 @@ namespace Microsoft.AspNet.FriendlyUrls
 
         public IHttpHandler GetHttpHandler(RequestContext requestContext)
         {
-            var context = requestContext.HttpContext;
-            context.Response.Cookies.Add(new HttpCookie(WebFormsFriendlyUrlResolver.ViewCookie, (string)requestContext.RouteData.Values["newView"]));
-            context.Response.Redirect(context.Request.QueryString["ReturnUrl"], false);
             return this;
         }
 
         public void ProcessRequest(HttpContext context)
         {
+            context.Response.Cookies.Add(new HttpCookie(WebFormsFriendlyUrlResolver.ViewCookie, (string)context.Request.RequestContext.RouteData.Values["newView"]));
+            context.Response.Redirect(context.Request.QueryString["ReturnUrl"], false);
         }
     }
 
