@@ -28,9 +28,9 @@ namespace Web.UserControls
 
             foreach (var column in gridResumenMI.Columns.Where(x => x.Field.StartsWith("Week")))
             {
-                int indexStr;
-                if (int.TryParse(column.Field.Remove(0, 4), out indexStr))
-                    column.Visible = indexStr <= indexWeekVisible;
+                int weekNumber;
+                if (int.TryParse(column.Field.Remove(0, 4), out weekNumber))
+                    column.Visible = weekNumber <= indexWeekVisible;
             }
         }
     }
